@@ -42,18 +42,26 @@ namespace 초점제어기
             WrapProcess wp = lbox_pro.SelectedItem as WrapProcess;
 
             // RootElement is read again at selection time, so a window closed since the refresh
-            // yields null and FindAll would throw.
-            Mik.AutomationElement rootAE = wp.RootElement;
-            Mik.Condition cond_1 = new Mik.PropertyCondition(Mik.AutomationElement.IsKeyboardFocusableProperty, true);
-            Mik.Condition cond_2 = new Mik.PropertyCondition(Mik.AutomationElement.ControlTypeProperty, Mik.ControlType.Button);
-            Mik.Condition cond_3 = new Mik.AndCondition(cond_1, cond_2);
-
-            // Subtree searches the main window and every descendant, so buttons nested in panels
-            // are listed too.
-            Mik.AutomationElementCollection ae_col = rootAE.FindAll(Mik.TreeScope.Subtree, cond_3);
-            foreach (Mik.AutomationElement ae in ae_col)
+            // yields null or an element that is no longer available; its button list stays empty.
+            try
             {
-                lbox_ae.Items.Add(new WrapAE(ae));
+                Mik.AutomationElement rootAE = wp.RootElement;
+                if (rootAE == null)
+                    return;
+                Mik.Condition cond_1 = new Mik.PropertyCondition(Mik.AutomationElement.IsKeyboardFocusableProperty, true);
+                Mik.Condition cond_2 = new Mik.PropertyCondition(Mik.AutomationElement.ControlTypeProperty, Mik.ControlType.Button);
+                Mik.Condition cond_3 = new Mik.AndCondition(cond_1, cond_2);
+
+                // Subtree searches the main window and every descendant, so buttons nested in panels
+                // are listed too.
+                Mik.AutomationElementCollection ae_col = rootAE.FindAll(Mik.TreeScope.Subtree, cond_3);
+                foreach (Mik.AutomationElement ae in ae_col)
+                {
+                    lbox_ae.Items.Add(new WrapAE(ae));
+                }
+            }
+            catch (Mik.ElementNotAvailableException)
+            {
             }
         }
 
@@ -63,13 +71,20 @@ namespace 초점제어기
                 return;
 
             WrapAE wae = lbox_ae.SelectedItem as WrapAE;
-            lb_name.Text = wae.Name;
-            lb_cname.Text = wae.ControlType;
-            lb_rect.Text = wae.Boundary;
+            // A button whose window has closed since it was listed is no longer available.
+            try
+            {
+                lb_name.Text = wae.Name;
+                lb_cname.Text = wae.ControlType;
+                lb_rect.Text = wae.Boundary;
 
-            // SetFocus moves real keyboard focus into the other application, taking it away from
-            // this form.
-            wae.AE.SetFocus();
+                // SetFocus moves real keyboard focus into the other application, taking it away from
+                // this form.
+                wae.AE.SetFocus();
+            }
+            catch (Mik.ElementNotAvailableException)
+            {
+            }
         }
     }
 
