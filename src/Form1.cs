@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 using Sys = System.Windows;
 using Dia = System.Diagnostics;
-using Mik = System.Windows.Automation;
+using Automation = System.Windows.Automation;
 
 namespace 초점제어기
 {
@@ -45,22 +45,22 @@ namespace 초점제어기
             // yields null or an element that is no longer available; its button list stays empty.
             try
             {
-                Mik.AutomationElement rootAE = wp.RootElement;
+                Automation.AutomationElement rootAE = wp.RootElement;
                 if (rootAE == null)
                     return;
-                Mik.Condition cond_1 = new Mik.PropertyCondition(Mik.AutomationElement.IsKeyboardFocusableProperty, true);
-                Mik.Condition cond_2 = new Mik.PropertyCondition(Mik.AutomationElement.ControlTypeProperty, Mik.ControlType.Button);
-                Mik.Condition cond_3 = new Mik.AndCondition(cond_1, cond_2);
+                Automation.Condition cond_1 = new Automation.PropertyCondition(Automation.AutomationElement.IsKeyboardFocusableProperty, true);
+                Automation.Condition cond_2 = new Automation.PropertyCondition(Automation.AutomationElement.ControlTypeProperty, Automation.ControlType.Button);
+                Automation.Condition cond_3 = new Automation.AndCondition(cond_1, cond_2);
 
                 // Subtree searches the main window and every descendant, so buttons nested in panels
                 // are listed too.
-                Mik.AutomationElementCollection ae_col = rootAE.FindAll(Mik.TreeScope.Subtree, cond_3);
-                foreach (Mik.AutomationElement ae in ae_col)
+                Automation.AutomationElementCollection ae_col = rootAE.FindAll(Automation.TreeScope.Subtree, cond_3);
+                foreach (Automation.AutomationElement ae in ae_col)
                 {
                     lbox_ae.Items.Add(new WrapAE(ae));
                 }
             }
-            catch (Mik.ElementNotAvailableException)
+            catch (Automation.ElementNotAvailableException)
             {
             }
         }
@@ -82,7 +82,7 @@ namespace 초점제어기
                 // this form.
                 wae.AE.SetFocus();
             }
-            catch (Mik.ElementNotAvailableException)
+            catch (Automation.ElementNotAvailableException)
             {
             }
         }
@@ -103,14 +103,14 @@ namespace 초점제어기
             get { return this.Process.ProcessName + ":" + this.Process.MainWindowTitle; }
         }
 
-        public Mik.AutomationElement RootElement
+        public Automation.AutomationElement RootElement
         {
             get
             {
                 if (this.Process.MainWindowHandle == IntPtr.Zero)
                     return null;
 
-                return Mik.AutomationElement.FromHandle(this.Process.MainWindowHandle);
+                return Automation.AutomationElement.FromHandle(this.Process.MainWindowHandle);
             }
         }
 
@@ -127,7 +127,7 @@ namespace 초점제어기
 
     class WrapAE
     {
-        public Mik.AutomationElement AE
+        public Automation.AutomationElement AE
         {
             get;
             private set;
@@ -148,7 +148,7 @@ namespace 초점제어기
             get { return this.AE.Current.BoundingRectangle.ToString(); }
         }
 
-        public WrapAE(Mik.AutomationElement ae)
+        public WrapAE(Automation.AutomationElement ae)
         {
             this.AE = ae;
         }
